@@ -51,13 +51,11 @@ namespace SelbeBex.Common
         /// <param name="collection">初始化的集合</param>
         public DSortedList(IEnumerable<double> collection)
                {
-                   double a;
                    foreach (double i in collection)
                    {
-                       a=i;
                        // Each element goes through the sorting Add, so unsorted input still yields
                        // a sorted list.
-                       this.Add(a);
+                       this.Add(i);
                    }
                }
 
