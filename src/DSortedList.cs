@@ -50,14 +50,14 @@ namespace SelbeBex.Common
         /// </summary>
         /// <param name="collection">初始化的集合</param>
         public DSortedList(IEnumerable<double> collection)
-               {
-                   foreach (double i in collection)
-                   {
-                       // Each element goes through the sorting Add, so unsorted input still yields
-                       // a sorted list.
-                       this.Add(i);
-                   }
-               }
+        {
+            foreach (double i in collection)
+            {
+                // Each element goes through the sorting Add, so unsorted input still yields
+                // a sorted list.
+                this.Add(i);
+            }
+        }
 
         /// <summary>
         /// 初始化空的动态数值排序列表
@@ -65,5 +65,5 @@ namespace SelbeBex.Common
         public DSortedList()
         {
         }
-        }
     }
+}
