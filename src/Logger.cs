@@ -27,7 +27,7 @@ namespace SelbeBex.Common
         public static void Write(LoggerType type, string message)
         {
             // Invariant culture keeps the timestamp format the same on every machine.
-            string time = "[" + (DateTime.Now.ToString(System.Globalization.CultureInfo.InvariantCulture)) + "]";
+            string time = "[" + DateTime.Now.ToString(System.Globalization.CultureInfo.InvariantCulture) + "]";
             // The creation note is written only when the file does not exist yet, so it always
             // becomes the first line of a new log.
             if (!File.Exists(LogPath))
